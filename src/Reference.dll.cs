@@ -11,10 +11,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class AddMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public AddMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -25,10 +31,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class GetCurrentVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public GetCurrentVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public string Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
             }
         }
     }
@@ -39,10 +51,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class UpdateCurrentVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public UpdateCurrentVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -53,10 +71,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class GetNumberOfAvailableLicencesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public GetNumberOfAvailableLicencesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -67,10 +91,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class VerifyUpdatesAvailabilityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public VerifyUpdatesAvailabilityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return true;
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -81,10 +111,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class GetCurrentLicenceVersionWithCompareKeysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public GetCurrentLicenceVersionWithCompareKeysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -95,10 +131,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class GetCurrentLicenceVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public GetCurrentLicenceVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -109,10 +151,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class GetCurrentLicenceVersionForWebSiteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public GetCurrentLicenceVersionForWebSiteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -123,10 +171,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class GetCurrentLicenceVersionLinuxCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public GetCurrentLicenceVersionLinuxCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -137,10 +191,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class AllCountriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public AllCountriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataTable Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
             }
         }
     }
@@ -151,10 +211,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateTimeTrackWithSoftwareKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateTimeTrackWithSoftwareKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -165,10 +231,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateTimeTrackWithSoftwareKeyWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateTimeTrackWithSoftwareKeyWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -179,10 +251,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateTimeTrackCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateTimeTrackCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -193,10 +271,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateTimeTrackWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateTimeTrackWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -207,10 +291,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateAccessWithSoftwareKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateAccessWithSoftwareKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -221,10 +311,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateAccessWithSoftwareKeyWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateAccessWithSoftwareKeyWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -235,10 +331,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateAccessCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateAccessCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -249,10 +351,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateAccessWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateAccessWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -263,10 +371,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateVehicleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateVehicleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -277,10 +391,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateVehicleWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateVehicleWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -291,10 +411,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateQTrackCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateQTrackCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -305,10 +431,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateQTrackWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateQTrackWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -319,10 +451,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateLibraryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateLibraryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -333,10 +471,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateLibraryWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateLibraryWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -347,10 +491,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivatelogicPOSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivatelogicPOSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -361,10 +511,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivatelogicPOSWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivatelogicPOSWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -375,10 +531,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateSalesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateSalesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -389,10 +551,16 @@ namespace time.track.framework.pt.dalbevia.licence {
     public partial class ActivateSalesWithCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public ActivateSalesWithCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
